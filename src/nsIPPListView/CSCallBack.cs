@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Interop;
-using System.Runtime.InteropServices;
 using System.Windows;
 using WPFCommonCtrls.Batch;
 
@@ -25,9 +24,9 @@ namespace nsIPPListView
 		/// <summary>
 		/// A false argument leaves the pointer untouched.
 		/// </summary>
-		protected virtual unsafe void Dispose( [MarshalAs(UnmanagedType.U1)] bool A_0 )
+		protected virtual unsafe void Dispose( bool disposing )
 		{
-			if( A_0 )
+			if( disposing )
 			{
 				m_IPPListViewWrapper = null;
 			}
